@@ -1,5 +1,4 @@
 namespace ASP {
-[System.Runtime.CompilerServices.CompilerGlobalScope]
 public partial class feedbackmod_feedback_report_aspx : Feedback_report, System.Web.IHttpHandler {
     
     #pragma warning disable 1591

@@ -12,7 +12,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class feedbackmod_feedback_report_aspx : Feedback_report, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
