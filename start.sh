@@ -19,6 +19,7 @@ if [ ! -f "$site/App_Data/feedback.db" ]; then
 fi
 
 run="$(mktemp -d)"
+chmod 755 "$run"
 cat > "$run/nginx.conf" <<CONF
 worker_processes 1;
 daemon off;
@@ -27,6 +28,8 @@ error_log $run/error.log;
 events { worker_connections 64; }
 http {
     access_log off;
+    client_body_buffer_size 4m;
+    client_max_body_size 32m;
     client_body_temp_path $run/body;
     fastcgi_temp_path $run/fastcgi;
     proxy_temp_path $run/proxy;

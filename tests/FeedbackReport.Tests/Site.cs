@@ -115,7 +115,8 @@ public class Browser
     void Load(HttpResponseMessage response)
     {
         Response = response;
-        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        if (response.StatusCode != HttpStatusCode.OK)
+            Assert.Fail(Regex.Replace(response.Content.ReadAsStringAsync().Result, "(?s)<style.*?</style>|<script.*?</script>|<[^>]*>", ""));
         if (response.Content.Headers.ContentType.MediaType != "text/html") return;
         Html = response.Content.ReadAsStringAsync().Result;
         Assert.DoesNotContain("Server Error", Html);
@@ -167,7 +168,7 @@ public class Browser
         int index = Items(list).IndexOf(itemText);
         Assert.True(index >= 0, itemText + " is not in " + list);
         string name = Prefix + list + "$" + index;
-        Set(name, ticked ? "on" : null);
+        Set(name, ticked ? Attr(Regex.Match(Html, "<input [^>]*name=\"" + Regex.Escape(name) + "\"[^>]*>").Value, "value") ?? "on" : null);
         Post(name);
     }
 
