@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Web.UI.WebControls;
 using FarPoint.Web.Spread;
 
 /// <summary>
@@ -6,15 +10,252 @@ using FarPoint.Web.Spread;
 /// </summary>
 public partial class Feedback_report
 {
+    /// <summary>Runs the anonymous report chosen in ddl_Anonyomous; 4 and 5 are charts.</summary>
     protected void btn_goanonymous_Click(object sender, EventArgs e)
     {
+        HideResults();
+        string report = ddl_Anonyomous.SelectedValue;
+        if (report == "4" || report == "5")
+        {
+            AnonymousChart(report);
+            return;
+        }
+        if (report == "6")
+        {
+            AnonymousDepartmentWise();
+            return;
+        }
+        if (ddl_feedbackname.Items.Count == 0 || ddl_feedbackname.SelectedValue == "")
+        {
+            Message("Select a feedback name");
+            return;
+        }
+        if (report == "3")
+        {
+            AnonymousStudentCount();
+            return;
+        }
+        DataTable answers = SelectedAnswers();
+        if (answers.Rows.Count == 0)
+        {
+            NoRecords();
+            return;
+        }
+        List<ListItem> questions = TickedQuestions();
+        if (report == "1")
+            AnonymousQuestionwiseTotal(answers, questions);
+        else if (report == "2")
+            AnonymousStaffAverage(answers, questions);
+        else
+            AnonymousQuestionPercentage(answers, questions);
     }
 
+    /// <summary>Subject-wise chosen: a shown result of the other view goes.</summary>
     protected void rb_anonymsubject_CheckedChanged(object sender, EventArgs e)
     {
+        HideResults();
     }
 
+    /// <summary>Cumulative chosen: a shown result of the other view goes.</summary>
     protected void rb_anonymcummulativ_CheckedChanged(object sender, EventArgs e)
     {
+        HideResults();
     }
+
+    #region Reports
+
+    /// <summary>Report 1: a row per question with the sum of points per staff and subject, and the Total.</summary>
+    void AnonymousQuestionwiseTotal(DataTable answers, List<ListItem> questions)
+    {
+        var rows = answers.Rows.Cast<DataRow>().ToList();
+        var columns = rows.GroupBy(r => AnonText(r, "staff_code") + "|" + AnonText(r, "subject_no"))
+            .Select(g => new { Key = g.Key, Header = AnonText(g.First(), "staff_name") + " - " + AnonText(g.First(), "subject_name") }).ToList();
+        var headers = new List<string> { "S.No", "Question" };
+        headers.AddRange(columns.Select(c => c.Header));
+        headers.Add("Total");
+        SheetView sheet = ShowAnonymousGrid(headers);
+        int serial = 0;
+        foreach (ListItem question in questions)
+        {
+            var cells = new List<object> { ++serial, question.Text };
+            double total = 0;
+            foreach (var column in columns)
+            {
+                double sum = rows.Where(r => AnonText(r, "question_pk") == question.Value
+                    && AnonText(r, "staff_code") + "|" + AnonText(r, "subject_no") == column.Key).Sum(r => Convert.ToDouble(r["point"]));
+                total += sum;
+                cells.Add(sum);
+            }
+            cells.Add(total);
+            AddRow(sheet, cells.ToArray());
+        }
+    }
+
+    /// <summary>Report 2: a row per staff and subject (rb_anonymsubject) or per staff
+    /// (rb_anonymcummulativ) with the questions' averages, Total and Average as ticked.</summary>
+    void AnonymousStaffAverage(DataTable answers, List<ListItem> questions)
+    {
+        bool subjectWise = !rb_anonymcummulativ.Checked;
+        var headers = new List<string> { "S.No", "Staff Code", "Staff Name" };
+        if (subjectWise)
+            headers.Add("Subject");
+        headers.AddRange(questions.Select(q => q.Text));
+        if (cb_total1.Checked)
+            headers.Add("Total");
+        if (cb_avg1.Checked)
+            headers.Add("Average");
+        SheetView sheet = ShowAnonymousGrid(headers);
+        var groups = answers.Rows.Cast<DataRow>()
+            .GroupBy(r => subjectWise ? AnonText(r, "staff_code") + "|" + AnonText(r, "subject_no") : AnonText(r, "staff_code"));
+        int serial = 0;
+        foreach (var group in groups)
+        {
+            DataRow first = group.First();
+            var cells = new List<object> { ++serial, AnonText(first, "staff_code"), AnonText(first, "staff_name") };
+            if (subjectWise)
+                cells.Add(AnonText(first, "subject_name"));
+            double total = 0;
+            foreach (ListItem question in questions)
+            {
+                double average = Average(group.Where(r => AnonText(r, "question_pk") == question.Value));
+                total += average;
+                cells.Add(average);
+            }
+            if (cb_total1.Checked)
+                cells.Add(total);
+            if (cb_avg1.Checked)
+                cells.Add(questions.Count == 0 ? 0 : total / questions.Count);
+            AddRow(sheet, cells.ToArray());
+        }
+    }
+
+    /// <summary>Report 3: a row per class of the chosen feedback with its students, how many
+    /// (distinct anonymous codes) gave the feedback and how many did not.</summary>
+    void AnonymousStudentCount()
+    {
+        var args = new List<object>();
+        string sql = "SELECT f.batch_year, d.course_name, p.dept_name, f.semester, f.sections,"
+            + " (SELECT COUNT(*) FROM registration r WHERE r.college_code = f.college_code AND r.batch_year = f.batch_year"
+            + " AND r.degree_code = f.degree_code AND r.current_semester = f.semester"
+            + " AND (f.sections IS NULL OR f.sections = '' OR r.sections = f.sections)) AS total,"
+            + " (SELECT COUNT(DISTINCT a.anon_code) FROM feedback_answer a WHERE a.feedback_pk = f.feedback_pk"
+            + " AND a.anon_code IS NOT NULL AND a.anon_code <> '') AS given"
+            + " FROM feedback_master f JOIN degree d ON d.degree_code = f.degree_code"
+            + " LEFT JOIN department p ON p.dept_code = d.dept_code"
+            + " WHERE f.feedback_pk IN " + In(args, ChosenFeedbackPks())
+            + " ORDER BY f.batch_year DESC, d.course_name, p.dept_name, f.semester, f.sections";
+        DataTable classes = Select(sql, args);
+        if (classes.Rows.Count == 0)
+        {
+            NoRecords();
+            return;
+        }
+        SheetView sheet = ShowAnonymousGrid(new[] { "S.No", "Batch", "Degree", "Semester", "Section", "Total Students", "Given", "Not Given" });
+        int serial = 0;
+        foreach (DataRow row in classes.Rows)
+        {
+            long total = Convert.ToInt64(row["total"]), given = Convert.ToInt64(row["given"]);
+            AddRow(sheet, ++serial, AnonText(row, "batch_year"), AnonText(row, "course_name") + " \u2013 " + AnonText(row, "dept_name"),
+                AnonText(row, "semester"), AnonText(row, "sections"), total, given, Math.Max(0, total - given));
+        }
+    }
+
+    /// <summary>Report 6: a row per ticked staff of the format-6 department with the averages of
+    /// all the feedback's questions and their Average; with cbBarChart also the bar chart.</summary>
+    void AnonymousDepartmentWise()
+    {
+        if (ddl_deptformat6.Items.Count == 0 || ddl_deptformat6.SelectedValue == "")
+        {
+            Message("Select a department");
+            return;
+        }
+        if (ddl_feedbackformate6.Items.Count == 0 || ddl_feedbackformate6.SelectedValue == "")
+        {
+            Message("Select a feedback name");
+            return;
+        }
+        List<string> feedbackPks = Format6FeedbackPks();
+        var args = new List<object>();
+        List<ListItem> questions = Select("SELECT DISTINCT q.question_pk, q.question FROM feedback_question fq"
+            + " JOIN question_master q ON q.question_pk = fq.question_pk WHERE fq.feedback_pk IN " + In(args, feedbackPks)
+            + " ORDER BY q.question_pk", args).Rows.Cast<DataRow>()
+            .Select(r => new ListItem(AnonText(r, "question"), AnonText(r, "question_pk"))).ToList();
+        DataTable answers = Answers(feedbackPks, questions.Select(q => q.Value).ToList(),
+            Ticked(cbl_staffnameformat6), Ticked(cbl_subjectnameformat6));
+        if (answers.Rows.Count == 0)
+        {
+            NoRecords();
+            return;
+        }
+        var headers = new List<string> { "S.No", "Staff Code", "Staff Name" };
+        headers.AddRange(questions.Select(q => q.Text));
+        headers.Add("Average");
+        SheetView sheet = ShowAnonymousGrid(headers);
+        var chart = new List<KeyValuePair<string, double>>();
+        int serial = 0;
+        foreach (var staff in answers.Rows.Cast<DataRow>().GroupBy(r => AnonText(r, "staff_code")))
+        {
+            string name = AnonText(staff.First(), "staff_name");
+            var cells = new List<object> { ++serial, staff.Key, name };
+            double total = 0;
+            foreach (ListItem question in questions)
+            {
+                double average = Average(staff.Where(r => AnonText(r, "question_pk") == question.Value));
+                total += average;
+                cells.Add(average);
+            }
+            double overall = total / questions.Count;
+            cells.Add(overall);
+            AddRow(sheet, cells.ToArray());
+            chart.Add(new KeyValuePair<string, double>(name, overall));
+        }
+        if (cbBarChart.Checked)
+            DepartmentBarChart(chart);
+    }
+
+    /// <summary>Report 7: a row per staff with each question's average as a percentage of the
+    /// max point, and the Overall percentage.</summary>
+    void AnonymousQuestionPercentage(DataTable answers, List<ListItem> questions)
+    {
+        double max = MaxPoint();
+        var headers = new List<string> { "S.No", "Staff Code", "Staff Name" };
+        headers.AddRange(questions.Select(q => q.Text));
+        headers.Add("Overall %");
+        SheetView sheet = ShowAnonymousGrid(headers);
+        int serial = 0;
+        foreach (var staff in answers.Rows.Cast<DataRow>().GroupBy(r => AnonText(r, "staff_code")))
+        {
+            var cells = new List<object> { ++serial, staff.Key, AnonText(staff.First(), "staff_name") };
+            double total = 0;
+            foreach (ListItem question in questions)
+            {
+                double percent = max == 0 ? 0 : Average(staff.Where(r => AnonText(r, "question_pk") == question.Value)) / max * 100;
+                total += percent;
+                cells.Add(percent);
+            }
+            cells.Add(questions.Count == 0 ? 0 : total / questions.Count);
+            AddRow(sheet, cells.ToArray());
+        }
+    }
+
+    #endregion
+
+    #region Helpers of the anonymous reports
+
+    /// <summary>Shows FpSpread1 with these headers, the print bar and the report's name as heading.</summary>
+    SheetView ShowAnonymousGrid(IList<string> headers)
+    {
+        SheetView sheet = ShowGrid(FpSpread1, headers);
+        rptprint1.Visible = true;
+        Message(ddl_Anonyomous.SelectedItem == null ? "" : ddl_Anonyomous.SelectedItem.Text);
+        return sheet;
+    }
+
+    /// <summary>A column of a row as text; "" for a missing value.</summary>
+    static string AnonText(DataRow row, string column)
+    {
+        return row[column] == DBNull.Value ? "" : Convert.ToString(row[column]);
+    }
+
+    #endregion
 }
