@@ -32,7 +32,7 @@ public partial class Feedback_report
         }
         if (report == "3")
         {
-            AnonymousStudentCount();
+            StudentCountReport(FpSpread1, ddl_Anonyomous.SelectedItem.Text);
             return;
         }
         DataTable answers = SelectedAnswers();
@@ -126,37 +126,6 @@ public partial class Feedback_report
             if (cb_avg1.Checked)
                 cells.Add(questions.Count == 0 ? 0 : total / questions.Count);
             AddRow(sheet, cells.ToArray());
-        }
-    }
-
-    /// <summary>Report 3: a row per class of the chosen feedback with its students, how many
-    /// (distinct anonymous codes) gave the feedback and how many did not.</summary>
-    void AnonymousStudentCount()
-    {
-        var args = new List<object>();
-        string sql = "SELECT f.batch_year, d.course_name, p.dept_name, f.semester, f.sections,"
-            + " (SELECT COUNT(*) FROM registration r WHERE r.college_code = f.college_code AND r.batch_year = f.batch_year"
-            + " AND r.degree_code = f.degree_code AND r.current_semester = f.semester"
-            + " AND (f.sections IS NULL OR f.sections = '' OR r.sections = f.sections)) AS total,"
-            + " (SELECT COUNT(DISTINCT a.anon_code) FROM feedback_answer a WHERE a.feedback_pk = f.feedback_pk"
-            + " AND a.anon_code IS NOT NULL AND a.anon_code <> '') AS given"
-            + " FROM feedback_master f JOIN degree d ON d.degree_code = f.degree_code"
-            + " LEFT JOIN department p ON p.dept_code = d.dept_code"
-            + " WHERE f.feedback_pk IN " + In(args, ChosenFeedbackPks())
-            + " ORDER BY f.batch_year DESC, d.course_name, p.dept_name, f.semester, f.sections";
-        DataTable classes = Select(sql, args);
-        if (classes.Rows.Count == 0)
-        {
-            NoRecords();
-            return;
-        }
-        SheetView sheet = ShowAnonymousGrid(new[] { "S.No", "Batch", "Degree", "Semester", "Section", "Total Students", "Given", "Not Given" });
-        int serial = 0;
-        foreach (DataRow row in classes.Rows)
-        {
-            long total = Convert.ToInt64(row["total"]), given = Convert.ToInt64(row["given"]);
-            AddRow(sheet, ++serial, AnonText(row, "batch_year"), AnonText(row, "course_name") + " \u2013 " + AnonText(row, "dept_name"),
-                AnonText(row, "semester"), AnonText(row, "sections"), total, given, Math.Max(0, total - given));
         }
     }
 

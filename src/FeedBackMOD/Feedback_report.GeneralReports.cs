@@ -23,7 +23,7 @@ public partial class Feedback_report
         }
         if (rb_gen_farmate2.Checked)
         {
-            GeneralStudentCount();
+            StudentCountReport(Fpspread6, "General Feedback - Student Count Report");
             return;
         }
         List<ListItem> questions = TickedQuestions();
@@ -118,50 +118,5 @@ public partial class Feedback_report
         return Select("SELECT mark_text FROM mark_master WHERE college_code IN (SELECT college_code FROM feedback_master WHERE feedback_pk IN "
             + In(args, feedbackPks) + ") GROUP BY mark_text ORDER BY MAX(point) DESC, MIN(mark_pk)", args)
             .Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToList();
-    }
-
-    /// <summary>Format2: a row per class of the chosen general feedback: S.No, Batch, Degree,
-    /// Semester, Section, Total Students (registered in the batch, degree and section), Given
-    /// (distinct respondents: app_no, or anon_code where there is none) and Not Given.</summary>
-    void GeneralStudentCount()
-    {
-        var args = new List<object>();
-        DataTable classes = Select("SELECT f.feedback_pk, f.batch_year, f.degree_code, d.course_name, p.dept_name, f.semester,"
-            + " COALESCE(f.sections, '') AS sections FROM feedback_master f JOIN degree d ON d.degree_code = f.degree_code"
-            + " JOIN department p ON p.dept_code = d.dept_code WHERE f.feedback_pk IN " + In(args, ChosenFeedbackPks())
-            + " ORDER BY f.batch_year DESC, d.course_name, p.dept_name, f.semester, sections", args);
-        if (classes.Rows.Count == 0)
-        {
-            NoRecords();
-            return;
-        }
-        SheetView sheet = ShowGrid(Fpspread6, new[] { "S.No", "Batch", "Degree", "Semester", "Section", "Total Students", "Given", "Not Given" });
-        int sno = 0;
-        foreach (var group in classes.Rows.Cast<DataRow>().GroupBy(r => new
-        {
-            Batch = Convert.ToString(r["batch_year"]),
-            Degree = Convert.ToString(r["degree_code"]),
-            Name = r["course_name"] + " - " + r["dept_name"],
-            Semester = Convert.ToString(r["semester"]),
-            Section = Convert.ToString(r["sections"]),
-        }))
-        {
-            args = new List<object> { group.Key.Batch, group.Key.Degree };
-            string sql = "SELECT COUNT(*) FROM registration WHERE batch_year = ? AND degree_code = ?";
-            if (group.Key.Section != "")
-            {
-                sql += " AND sections = ?";
-                args.Add(group.Key.Section);
-            }
-            int total = Convert.ToInt32(Select(sql, args).Rows[0][0]);
-            args = new List<object>();
-            int given = Convert.ToInt32(Select("SELECT COUNT(DISTINCT COALESCE('app:' || app_no, 'anon:' || anon_code)) FROM feedback_answer"
-                + " WHERE feedback_pk IN " + In(args, group.Select(r => Convert.ToString(r["feedback_pk"])))
-                + " AND (app_no IS NOT NULL OR anon_code IS NOT NULL)", args).Rows[0][0]);
-            AddRow(sheet, ++sno, group.Key.Batch, group.Key.Name, group.Key.Semester, group.Key.Section == "" ? "All" : group.Key.Section,
-                total, given, Math.Max(0, total - given));
-        }
-        rptprint1.Visible = true;
-        Message("General Feedback - Student Count Report");
     }
 }

@@ -39,7 +39,7 @@ public partial class Feedback_report
         else if (report == "2")
             SubjectWiseCumulativeReport(questions);
         else if (report == "3")
-            StudentCountReport();
+            StudentCountReport(FpSpread1, "Student Count Report");
         else if (report == "7")
             IndividualStudentsReport(questions);
     }
@@ -255,61 +255,41 @@ public partial class Feedback_report
         rptprint1.Visible = true;
     }
 
-    /// <summary>Report 3: a row per class of the chosen feedback: its students, how many gave
-    /// feedback and how many did not.</summary>
-    void StudentCountReport()
+    /// <summary>Student Count Report (login 3, anonymous 3 and general Format2): a row per class
+    /// of the chosen feedback in the given grid: its students (of the feedback's section, or of the
+    /// ticked sections when it has none), how many gave the feedback (distinct respondents: app_no,
+    /// or anon_code where there is none) and how many did not.</summary>
+    void StudentCountReport(FpSpread spread, string heading)
     {
         var args = new List<object>();
-        DataTable classes = Select("SELECT f.feedback_pk, f.college_code, f.batch_year, f.degree_code, f.semester, f.sections,"
-            + " d.course_name, p.dept_name FROM feedback_master f JOIN degree d ON d.degree_code = f.degree_code"
-            + " LEFT JOIN department p ON p.dept_code = d.dept_code WHERE f.feedback_pk IN " + In(args, ChosenFeedbackPks())
-            + " ORDER BY f.batch_year DESC, d.course_name, p.dept_name, f.semester, f.sections", args);
-        var keys = new List<string>();
-        var students = new Dictionary<string, HashSet<string>>();
-        var given = new Dictionary<string, HashSet<string>>();
-        var cellsOf = new Dictionary<string, object[]>();
-        foreach (DataRow cls in classes.Rows)
-        {
-            args = new List<object> { cls["college_code"], cls["batch_year"], cls["degree_code"] };
-            string sql = "SELECT app_no, sections FROM registration WHERE college_code = ? AND batch_year = ? AND degree_code = ?";
-            string section = Convert.ToString(cls["sections"]);
-            sql += section == "" ? " AND sections IN " + In(args, Ticked(cbl_sec)) : " AND sections = ?";
-            if (section != "")
-                args.Add(section);
-            DataTable registered = Select(sql + " ORDER BY sections, app_no", args);
-            args = new List<object> { cls["feedback_pk"] };
-            var answered = new HashSet<string>(Select("SELECT DISTINCT app_no FROM feedback_answer WHERE feedback_pk = ? AND app_no IS NOT NULL", args)
-                .Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
-            foreach (DataRow student in registered.Rows)
-            {
-                object[] cells = { cls["batch_year"], cls["course_name"] + " - " + cls["dept_name"], cls["semester"], student["sections"] };
-                string key = string.Join("\n", cells.Select(c => Convert.ToString(c)));
-                if (!cellsOf.ContainsKey(key))
-                {
-                    keys.Add(key);
-                    cellsOf[key] = cells;
-                    students[key] = new HashSet<string>();
-                    given[key] = new HashSet<string>();
-                }
-                string appNo = Convert.ToString(student["app_no"]);
-                students[key].Add(appNo);
-                if (answered.Contains(appNo))
-                    given[key].Add(appNo);
-            }
-        }
-        if (keys.Count == 0)
+        DataTable classes = Select("SELECT f.feedback_pk, f.college_code, f.batch_year, f.degree_code, f.semester,"
+            + " COALESCE(f.sections, '') AS sections, d.course_name, p.dept_name FROM feedback_master f"
+            + " JOIN degree d ON d.degree_code = f.degree_code LEFT JOIN department p ON p.dept_code = d.dept_code"
+            + " WHERE f.feedback_pk IN " + In(args, ChosenFeedbackPks())
+            + " ORDER BY f.batch_year DESC, d.course_name, p.dept_name, f.semester, sections", args);
+        if (classes.Rows.Count == 0)
         {
             NoRecords();
             return;
         }
-        SheetView sheet = ShowGrid(FpSpread1, new[] { "S.No", "Batch", "Degree", "Semester", "Section", "Total Students", "Given", "Not Given" });
-        for (int i = 0; i < keys.Count; i++)
+        SheetView sheet = ShowGrid(spread, new[] { "S.No", "Batch", "Degree", "Semester", "Section", "Total Students", "Given", "Not Given" });
+        int sno = 0;
+        foreach (DataRow cls in classes.Rows)
         {
-            object[] c = cellsOf[keys[i]];
-            int total = students[keys[i]].Count, gave = given[keys[i]].Count;
-            AddRow(sheet, i + 1, c[0], c[1], c[2], c[3], total, gave, total - gave);
+            string section = Convert.ToString(cls["sections"]);
+            args = new List<object> { cls["college_code"], cls["batch_year"], cls["degree_code"] };
+            string sql = "SELECT COUNT(*) FROM registration WHERE college_code = ? AND batch_year = ? AND degree_code = ? AND sections ";
+            sql += section == "" ? "IN " + In(args, Ticked(cbl_sec)) : "= ?";
+            if (section != "")
+                args.Add(section);
+            int total = Convert.ToInt32(Select(sql, args).Rows[0][0]);
+            args = new List<object> { cls["feedback_pk"] };
+            int given = Convert.ToInt32(Select("SELECT COUNT(DISTINCT COALESCE('app:' || app_no, 'anon:' || anon_code)) FROM feedback_answer"
+                + " WHERE feedback_pk = ? AND (app_no IS NOT NULL OR anon_code IS NOT NULL)", args).Rows[0][0]);
+            AddRow(sheet, ++sno, cls["batch_year"], cls["course_name"] + " - " + cls["dept_name"], cls["semester"],
+                section == "" ? "All" : section, total, given, Math.Max(0, total - given));
         }
-        Message("Student Count Report");
+        Message(heading);
         rptprint1.Visible = true;
     }
 

@@ -1,5 +1,6 @@
 // Plain stand-in for the ASP.NET chart control, written from the page's calls; it renders only
-// titles and series values (a table per series plus a simple inline SVG), no images or view state.
+// titles and series values (a table per series plus a simple inline SVG), no images. Its series
+// are kept in view state, so a shown chart keeps its points across postbacks.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -21,6 +22,39 @@ namespace System.Web.UI.DataVisualization.Charting
         public LegendCollection Legends { get { return legends; } }
         public TitleCollection Titles { get { return titles; } }
         public ChartAreaCollection ChartAreas { get { return chartAreas; } }
+
+        protected override object SaveViewState()
+        {
+            var saved = new List<object>();
+            foreach (Series s in series)
+            {
+                var labels = new List<string>();
+                var values = new List<double>();
+                foreach (DataPoint p in s.Points)
+                {
+                    labels.Add(p.AxisLabel);
+                    values.Add(p.YValue);
+                }
+                saved.Add(new object[] { s.Name, (int)s.ChartType, s.BorderWidth, labels.ToArray(), values.ToArray() });
+            }
+            return new Pair(base.SaveViewState(), saved.ToArray());
+        }
+
+        protected override void LoadViewState(object savedState)
+        {
+            var pair = (Pair)savedState;
+            base.LoadViewState(pair.First);
+            series.Clear();
+            foreach (object[] saved in (object[])pair.Second)
+            {
+                var s = new Series((string)saved[0]) { ChartType = (SeriesChartType)(int)saved[1], BorderWidth = (int)saved[2] };
+                var labels = (string[])saved[3];
+                var values = (double[])saved[4];
+                for (int i = 0; i < labels.Length; i++)
+                    s.Points.AddXY(labels[i], values[i]);
+                series.Add(s);
+            }
+        }
 
         protected override void Render(HtmlTextWriter writer)
         {

@@ -73,7 +73,7 @@ public class AnonymousReportTests
         page.Click("btn_goanonymous");
         Rows(page,
             new[] { "S.No", "Batch", "Degree", "Semester", "Section", "Total Students", "Given", "Not Given" },
-            new[] { "1", "2024", "B.E. \u2013 Mechanical", "3", "", "4", "3", "1" });
+            new[] { "1", "2024", "B.E. - Mechanical", "3", "All", "4", "3", "1" });
     }
 
     [Fact]
