@@ -18,6 +18,12 @@ public partial class Feedback_report : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        // The format-6 pickers show the section and subject pickers, which lie outside their
+        // UpdatePanels, so their changes post the whole page.
+        foreach (System.Web.UI.Control control in new System.Web.UI.Control[] { cb_collegeformat6, cbl_collegeformat6, cb_batchformat6,
+            cbl_batchformat6, ddl_deptformat6, cb_semformat6, cbl_semformat6, cb_secDeptWise, cbl_secDeptWise, ddl_feedbackformate6,
+            cb_staffnameformat6, cbl_staffnameformat6 })
+            ScriptManager1.RegisterPostBackControl(control);
         if (!IsPostBack)
         {
             LoadColleges();
