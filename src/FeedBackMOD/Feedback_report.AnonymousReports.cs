@@ -25,11 +25,8 @@ public partial class Feedback_report
             AnonymousDepartmentWise();
             return;
         }
-        if (ddl_feedbackname.Items.Count == 0 || ddl_feedbackname.SelectedValue == "")
-        {
-            Message("Select a feedback name");
+        if (!FeedbackChosen(ddl_feedbackname))
             return;
-        }
         if (report == "3")
         {
             StudentCountReport(FpSpread1, ddl_Anonyomous.SelectedItem.Text);
@@ -138,17 +135,10 @@ public partial class Feedback_report
             Message("Select a department");
             return;
         }
-        if (ddl_feedbackformate6.Items.Count == 0 || ddl_feedbackformate6.SelectedValue == "")
-        {
-            Message("Select a feedback name");
+        if (!FeedbackChosen(ddl_feedbackformate6))
             return;
-        }
         List<string> feedbackPks = Format6FeedbackPks();
-        var args = new List<object>();
-        List<ListItem> questions = Select("SELECT DISTINCT q.question_pk, q.question FROM feedback_question fq"
-            + " JOIN question_master q ON q.question_pk = fq.question_pk WHERE fq.feedback_pk IN " + In(args, feedbackPks)
-            + " ORDER BY q.question_pk", args).Rows.Cast<DataRow>()
-            .Select(r => new ListItem(AnonText(r, "question"), AnonText(r, "question_pk"))).ToList();
+        List<ListItem> questions = QuestionItems(QuestionsOf(feedbackPks));
         DataTable answers = Answers(feedbackPks, questions.Select(q => q.Value).ToList(),
             Ticked(cbl_staffnameformat6), Ticked(cbl_subjectnameformat6));
         if (answers.Rows.Count == 0)

@@ -16,11 +16,8 @@ public partial class Feedback_report
     protected void btn_go1_Click(object sender, EventArgs e)
     {
         HideResults();
-        if (ddl_feedbackname.Items.Count == 0)
-        {
-            Message("Please select the feedback name");
+        if (!FeedbackChosen(ddl_feedbackname))
             return;
-        }
         if (rb_gen_farmate2.Checked)
         {
             StudentCountReport(Fpspread6, "General Feedback - Student Count Report");
@@ -68,11 +65,7 @@ public partial class Feedback_report
         var args = new List<object>();
         List<string> feedbackPks = Select("SELECT feedback_pk FROM feedback_master WHERE is_academic = 0 AND for_staff = 1 AND college_code IN "
             + In(args, Ticked(Cbl_college)), args).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToList();
-        args = new List<object>();
-        List<ListItem> questions = Select("SELECT DISTINCT q.question_pk, q.question FROM feedback_question fq"
-            + " JOIN question_master q ON q.question_pk = fq.question_pk WHERE fq.feedback_pk IN " + In(args, feedbackPks)
-            + " ORDER BY q.question_pk", args).Rows.Cast<DataRow>()
-            .Select(r => new ListItem(Convert.ToString(r["question"]), Convert.ToString(r["question_pk"]))).ToList();
+        List<ListItem> questions = QuestionItems(QuestionsOf(feedbackPks));
         args = new List<object>();
         var staffCodes = new HashSet<string>(Select("SELECT staff_code FROM staffmaster WHERE college_code IN " + In(args, Ticked(Cbl_college))
             + " AND dept_code IN " + In(args, Ticked(cbl_branch1)) + " AND designation IN " + In(args, Ticked(cbl_Designation))

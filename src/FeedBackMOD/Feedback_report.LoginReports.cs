@@ -23,11 +23,8 @@ public partial class Feedback_report
             LoginChart(report);
             return;
         }
-        if (ddl_feedbackname.Items.Count == 0 || ddl_feedbackname.SelectedValue == "")
-        {
-            Message("Select a Feedback Name");
+        if (!FeedbackChosen(ddl_feedbackname))
             return;
-        }
         List<ListItem> questions = TickedQuestions();
         if (report != "3" && questions.Count == 0)
         {

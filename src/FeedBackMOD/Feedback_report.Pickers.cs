@@ -152,10 +152,7 @@ public partial class Feedback_report
 
     void LoadQuestions()
     {
-        var args = new List<object>();
-        Fill(cb_question, cbl_question, txt_question, "Question", Select("SELECT DISTINCT q.question_pk, q.question FROM feedback_question fq"
-            + " JOIN question_master q ON q.question_pk = fq.question_pk WHERE fq.feedback_pk IN " + In(args, ChosenFeedbackPks())
-            + " ORDER BY q.question_pk", args), "question", "question_pk");
+        Fill(cb_question, cbl_question, txt_question, "Question", QuestionsOf(ChosenFeedbackPks()), "question", "question_pk");
     }
 
     protected void Cb_college_CheckedChanged(object sender, EventArgs e)

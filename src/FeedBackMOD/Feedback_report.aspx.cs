@@ -117,6 +117,28 @@ public partial class Feedback_report : System.Web.UI.Page
         return ddl_feedbackname.Items.Count == 0 ? new List<string>() : FeedbackPks(ddl_feedbackname.SelectedValue);
     }
 
+    /// <summary>False, with a message, when no feedback name is chosen in the drop-down.</summary>
+    bool FeedbackChosen(DropDownList feedbackNames)
+    {
+        if (feedbackNames.Items.Count > 0 && feedbackNames.SelectedValue != "")
+            return true;
+        Message("Select a Feedback Name");
+        return false;
+    }
+
+    /// <summary>The questions of the feedback rows (question_pk, question), in question order.</summary>
+    DataTable QuestionsOf(List<string> feedbackPks)
+    {
+        var args = new List<object>();
+        return Select("SELECT DISTINCT q.question_pk, q.question FROM feedback_question fq JOIN question_master q"
+            + " ON q.question_pk = fq.question_pk WHERE fq.feedback_pk IN " + In(args, feedbackPks) + " ORDER BY q.question_pk", args);
+    }
+
+    static List<ListItem> QuestionItems(DataTable questions)
+    {
+        return questions.Rows.Cast<DataRow>().Select(r => new ListItem(Convert.ToString(r["question"]), Convert.ToString(r["question_pk"]))).ToList();
+    }
+
     /// <summary>The ticked questions in order: Q1…Qn.</summary>
     List<ListItem> TickedQuestions()
     {

@@ -110,7 +110,7 @@ public class AnonymousReportTests
         page.Check("cb_sem", false);
         Assert.Empty(page.Options("ddl_feedbackname"));
         page.Click("btn_goanonymous");
-        Assert.Equal("Select a feedback name", page.Text("lbl_headig"));
+        Assert.Equal("Select a Feedback Name", page.Text("lbl_headig"));
         Assert.False(page.Shows("FpSpread1"));
     }
 
