@@ -65,8 +65,8 @@ public partial class Feedback_report
     void AnonymousQuestionwiseTotal(DataTable answers, List<ListItem> questions)
     {
         var rows = answers.Rows.Cast<DataRow>().ToList();
-        var columns = rows.GroupBy(r => AnonText(r, "staff_code") + "|" + AnonText(r, "subject_no"))
-            .Select(g => new { Key = g.Key, Header = AnonText(g.First(), "staff_name") + " - " + AnonText(g.First(), "subject_name") }).ToList();
+        var columns = rows.GroupBy(r => Convert.ToString(r["staff_code"]) + "|" + Convert.ToString(r["subject_no"]))
+            .Select(g => new { Key = g.Key, Header = Convert.ToString(g.First()["staff_name"]) + " - " + Convert.ToString(g.First()["subject_name"]) }).ToList();
         var headers = new List<string> { "S.No", "Question" };
         headers.AddRange(columns.Select(c => c.Header));
         headers.Add("Total");
@@ -78,8 +78,8 @@ public partial class Feedback_report
             double total = 0;
             foreach (var column in columns)
             {
-                double sum = rows.Where(r => AnonText(r, "question_pk") == question.Value
-                    && AnonText(r, "staff_code") + "|" + AnonText(r, "subject_no") == column.Key).Sum(r => Convert.ToDouble(r["point"]));
+                double sum = rows.Where(r => Convert.ToString(r["question_pk"]) == question.Value
+                    && Convert.ToString(r["staff_code"]) + "|" + Convert.ToString(r["subject_no"]) == column.Key).Sum(r => Convert.ToDouble(r["point"]));
                 total += sum;
                 cells.Add(sum);
             }
@@ -103,21 +103,17 @@ public partial class Feedback_report
             headers.Add("Average");
         SheetView sheet = ShowAnonymousGrid(headers);
         var groups = answers.Rows.Cast<DataRow>()
-            .GroupBy(r => subjectWise ? AnonText(r, "staff_code") + "|" + AnonText(r, "subject_no") : AnonText(r, "staff_code"));
+            .GroupBy(r => subjectWise ? Convert.ToString(r["staff_code"]) + "|" + Convert.ToString(r["subject_no"]) : Convert.ToString(r["staff_code"]));
         int serial = 0;
         foreach (var group in groups)
         {
             DataRow first = group.First();
-            var cells = new List<object> { ++serial, AnonText(first, "staff_code"), AnonText(first, "staff_name") };
+            var cells = new List<object> { ++serial, Convert.ToString(first["staff_code"]), Convert.ToString(first["staff_name"]) };
             if (subjectWise)
-                cells.Add(AnonText(first, "subject_name"));
-            double total = 0;
-            foreach (ListItem question in questions)
-            {
-                double average = Average(group.Where(r => AnonText(r, "question_pk") == question.Value));
-                total += average;
-                cells.Add(average);
-            }
+                cells.Add(Convert.ToString(first["subject_name"]));
+            List<double> averages = QuestionAverages(group, questions);
+            double total = averages.Sum();
+            cells.AddRange(averages.Cast<object>());
             if (cb_total1.Checked)
                 cells.Add(total);
             if (cb_avg1.Checked)
@@ -152,18 +148,13 @@ public partial class Feedback_report
         SheetView sheet = ShowAnonymousGrid(headers);
         var chart = new List<KeyValuePair<string, double>>();
         int serial = 0;
-        foreach (var staff in answers.Rows.Cast<DataRow>().GroupBy(r => AnonText(r, "staff_code")))
+        foreach (var staff in answers.Rows.Cast<DataRow>().GroupBy(r => Convert.ToString(r["staff_code"])))
         {
-            string name = AnonText(staff.First(), "staff_name");
+            string name = Convert.ToString(staff.First()["staff_name"]);
             var cells = new List<object> { ++serial, staff.Key, name };
-            double total = 0;
-            foreach (ListItem question in questions)
-            {
-                double average = Average(staff.Where(r => AnonText(r, "question_pk") == question.Value));
-                total += average;
-                cells.Add(average);
-            }
-            double overall = total / questions.Count;
+            List<double> averages = QuestionAverages(staff, questions);
+            cells.AddRange(averages.Cast<object>());
+            double overall = averages.Sum() / questions.Count;
             cells.Add(overall);
             AddRow(sheet, cells.ToArray());
             chart.Add(new KeyValuePair<string, double>(name, overall));
@@ -182,17 +173,12 @@ public partial class Feedback_report
         headers.Add("Overall %");
         SheetView sheet = ShowAnonymousGrid(headers);
         int serial = 0;
-        foreach (var staff in answers.Rows.Cast<DataRow>().GroupBy(r => AnonText(r, "staff_code")))
+        foreach (var staff in answers.Rows.Cast<DataRow>().GroupBy(r => Convert.ToString(r["staff_code"])))
         {
-            var cells = new List<object> { ++serial, staff.Key, AnonText(staff.First(), "staff_name") };
-            double total = 0;
-            foreach (ListItem question in questions)
-            {
-                double percent = max == 0 ? 0 : Average(staff.Where(r => AnonText(r, "question_pk") == question.Value)) / max * 100;
-                total += percent;
-                cells.Add(percent);
-            }
-            cells.Add(questions.Count == 0 ? 0 : total / questions.Count);
+            var cells = new List<object> { ++serial, staff.Key, Convert.ToString(staff.First()["staff_name"]) };
+            List<double> percents = QuestionAverages(staff, questions).Select(a => max == 0 ? 0 : a / max * 100).ToList();
+            cells.AddRange(percents.Cast<object>());
+            cells.Add(questions.Count == 0 ? 0 : percents.Average());
             AddRow(sheet, cells.ToArray());
         }
     }
@@ -208,12 +194,6 @@ public partial class Feedback_report
         rptprint1.Visible = true;
         Message(ddl_Anonyomous.SelectedItem == null ? "" : ddl_Anonyomous.SelectedItem.Text);
         return sheet;
-    }
-
-    /// <summary>A column of a row as text; "" for a missing value.</summary>
-    static string AnonText(DataRow row, string column)
-    {
-        return row[column] == DBNull.Value ? "" : Convert.ToString(row[column]);
     }
 
     #endregion
