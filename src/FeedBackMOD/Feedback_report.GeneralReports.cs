@@ -63,13 +63,13 @@ public partial class Feedback_report
             return;
         }
         var args = new List<object>();
-        List<string> feedbackPks = Select("SELECT feedback_pk FROM feedback_master WHERE is_academic = 0 AND for_staff = 1 AND college_code IN "
-            + In(args, Ticked(Cbl_college)), args).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToList();
+        List<string> feedbackPks = SelectValues("SELECT feedback_pk FROM feedback_master WHERE is_academic = 0 AND for_staff = 1 AND college_code IN "
+            + In(args, Ticked(Cbl_college)), args);
         List<ListItem> questions = QuestionItems(QuestionsOf(feedbackPks));
         args = new List<object>();
-        var staffCodes = new HashSet<string>(Select("SELECT staff_code FROM staffmaster WHERE college_code IN " + In(args, Ticked(Cbl_college))
+        var staffCodes = new HashSet<string>(SelectValues("SELECT staff_code FROM staffmaster WHERE college_code IN " + In(args, Ticked(Cbl_college))
             + " AND dept_code IN " + In(args, Ticked(cbl_branch1)) + " AND designation IN " + In(args, Ticked(cbl_Designation))
-            + " AND category_name IN " + In(args, Ticked(Cbl_stafftype)), args).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
+            + " AND category_name IN " + In(args, Ticked(Cbl_stafftype)), args));
         List<DataRow> answers = Answers(feedbackPks, questions.Select(q => q.Value).ToList(), null, null).Rows.Cast<DataRow>()
             .Where(r => staffCodes.Contains(Convert.ToString(r["respondent_staff"]))).ToList();
         QuestionMarkReport("General Feedback of Staff - Questionwise Report", feedbackPks, questions, answers);
@@ -108,8 +108,7 @@ public partial class Feedback_report
     List<string> GeneralMarkTexts(List<string> feedbackPks)
     {
         var args = new List<object>();
-        return Select("SELECT mark_text FROM mark_master WHERE college_code IN (SELECT college_code FROM feedback_master WHERE feedback_pk IN "
-            + In(args, feedbackPks) + ") GROUP BY mark_text ORDER BY MAX(point) DESC, MIN(mark_pk)", args)
-            .Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToList();
+        return SelectValues("SELECT mark_text FROM mark_master WHERE college_code IN (SELECT college_code FROM feedback_master WHERE feedback_pk IN "
+            + In(args, feedbackPks) + ") GROUP BY mark_text ORDER BY MAX(point) DESC, MIN(mark_pk)", args);
     }
 }

@@ -365,7 +365,7 @@ public partial class Feedback_report
         var args = new List<object>();
         string sql = "SELECT degree_code FROM degree WHERE college_code IN " + In(args, Ticked(cbl_collegeformat6)) + " AND dept_code = ?";
         args.Add(ddl_deptformat6.SelectedValue);
-        return Select(sql, args).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToList();
+        return SelectValues(sql, args);
     }
 
     void LoadFormat6Semesters()
@@ -414,7 +414,7 @@ public partial class Feedback_report
         var args = new List<object>();
         string sql = "SELECT feedback_pk FROM feedback_master" + Format6ClassCondition(args) + " AND feedback_name = ?";
         args.Add(ddl_feedbackformate6.SelectedValue);
-        return Select(sql, args).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToList();
+        return SelectValues(sql, args);
     }
 
     /// <summary>Staff of the department who teach a subject of the format-6 feedback.</summary>

@@ -39,6 +39,12 @@ public partial class Feedback_report : System.Web.UI.Page
         return da.Select(sql, args);
     }
 
+    /// <summary>The first column of the query's rows, as text.</summary>
+    List<string> SelectValues(string sql, List<object> args)
+    {
+        return Select(sql, args).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToList();
+    }
+
     /// <summary>Adds the values to the query's arguments and gives the list "(?,?,…)" for an IN
     /// clause; with no values, a list that matches nothing.</summary>
     static string In(List<object> args, IEnumerable<string> values)
@@ -77,7 +83,7 @@ public partial class Feedback_report : System.Web.UI.Page
         var args = new List<object>();
         string sql = "SELECT degree_code FROM degree WHERE college_code IN " + In(args, Ticked(Cbl_college))
             + " AND course_name IN " + In(args, Ticked(cbl_degree)) + " AND dept_code IN " + In(args, Ticked(cbl_branch));
-        return Select(sql, args).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToList();
+        return SelectValues(sql, args);
     }
 
     /// <summary>The feedback_master rows that fit the class choice and the mode; with a name, only
@@ -91,7 +97,7 @@ public partial class Feedback_report : System.Web.UI.Page
             sql += " AND feedback_name = ?";
             args.Add(feedbackName);
         }
-        return Select(sql, args).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToList();
+        return SelectValues(sql, args);
     }
 
     string ClassCondition(List<object> args)
