@@ -42,6 +42,8 @@ public partial class Feedback_report
             NoRecords();
             return;
         }
+        if (ShowsStaffWise())
+            Message(StaffWiseTitle);
         Printcontrol1.Show(lbl_headig.Text, grid, null);
     }
 
@@ -67,6 +69,7 @@ public partial class Feedback_report
             Message("Please select the staff");
             return;
         }
+        Message(StaffWiseTitle);
         Printcontrol1.Show(lbl_headig.Text, FpSpread1, ticked.Contains);
     }
 

@@ -123,6 +123,7 @@ public partial class Feedback_report
         if (!ShowsStaffWise() || row < 0 || row >= sheet.RowCount || string.IsNullOrEmpty(sheet.Cells[row, 2].Tag))
             return;
         FpSpread2.Visible = FpSpread3.Visible = stud_div.Visible = FpSpread4.Visible = false;
+        Message(StaffWiseTitle);
         string staffCode = sheet.Cells[row, 2].Tag, subjectNo = sheet.Cells[row, 4].Tag;
         ViewState["DrillStaff"] = staffCode;
         ViewState["DrillSubject"] = subjectNo;
@@ -174,6 +175,7 @@ public partial class Feedback_report
             Message("No Records Found");
             return;
         }
+        Message(StaffWiseTitle);
         SheetView students = ShowGrid(FpSpread3, new[] { "S.No", "Roll No", "Student Name", "Answer", "Points" });
         for (int i = 0; i < rows.Count; i++)
         {
@@ -198,11 +200,11 @@ public partial class Feedback_report
         SheetView sheet = FpSpread3.Sheets[0];
         if (row < 0 || row >= sheet.RowCount || string.IsNullOrEmpty(sheet.Cells[row, 1].Tag) || ViewState["DrillStaff"] == null)
             return;
+        stud_div.Visible = FpSpread4.Visible = false;
         List<ListItem> questions = TickedQuestions();
         DataTable answers = Answers(ChosenFeedbackPks(), questions.Select(q => q.Value).ToList(),
             new List<string> { (string)ViewState["DrillStaff"] }, Ticked(Cbl_StfSubject));
-        if (!StudentRows(answers, questions, sheet.Cells[row, 1].Tag))
-            Message("No Records Found");
+        Message(StudentRows(answers, questions, sheet.Cells[row, 1].Tag) ? StaffWiseTitle : "No Records Found");
     }
 
     #endregion

@@ -188,11 +188,12 @@ public partial class Feedback_report : System.Web.UI.Page
         return Answers(ChosenFeedbackPks(), questions, ChosenStaff(), Ticked(Cbl_StfSubject));
     }
 
-    /// <summary>The highest point of the marks of the ticked colleges.</summary>
+    /// <summary>The highest point of the marks of the chosen feedback's college.</summary>
     double MaxPoint()
     {
         var args = new List<object>();
-        object max = Select("SELECT MAX(point) FROM mark_master WHERE college_code IN " + In(args, Ticked(Cbl_college)), args).Rows[0][0];
+        object max = Select("SELECT MAX(point) FROM mark_master WHERE college_code IN (SELECT college_code FROM feedback_master WHERE feedback_pk IN "
+            + In(args, ChosenFeedbackPks()) + ")", args).Rows[0][0];
         return max == DBNull.Value ? 0 : Convert.ToDouble(max);
     }
 

@@ -4,7 +4,7 @@ using Xunit;
 /// <summary>
 /// Anonymous grid reports 1, 2, 3, 6 and 7 on data.sql's "Anon Feedback" (B.E. Mechanical 2024,
 /// semester 3): Kumar/Thermodynamics Q1 5, 3, 4 and Q2 4, 4; Latha/Fluid Lab Q1 4 and Q2 1;
-/// respondents X1, X2, X3 of four students; max point 5.
+/// respondents X1, X2, X3 of four students; max point 5 (of the feedback's college).
 /// </summary>
 [Collection("site")]
 public class AnonymousReportTests

@@ -4,7 +4,8 @@ using Xunit;
 
 /// <summary>
 /// The chart reports (login 4, 5, 6; anonymous 4, 5; the bar chart of anonymous 6) on data.sql
-/// with every picker ticked: "Sem3 Feedback" (login) and "Anon Feedback" (anonymous), max point 5.
+/// with every picker ticked: "Sem3 Feedback" (login) and "Anon Feedback" (anonymous), max point 5
+/// (of Alpha College, the feedback's college; Beta College, also ticked, has marks up to 10).
 /// </summary>
 [Collection("site")]
 public class ChartTests

@@ -73,4 +73,21 @@ public class ExportTests
         page.Post("", "", button, "Print Particular Staff");
         Assert.Contains("Latha", page.Grid("Printcontrol1_grid")[1]);
     }
+
+    [Fact]
+    public void PrintIsHeadedByTheReportAfterAWarning()
+    {
+        var page = new Browser(site);
+        page.Click("btn_go");
+        string button = "ctl00$MainContent$btn_printperticulaterstaff";
+        page.Post("", "", button, "Print Particular Staff");
+        Assert.Equal("Please select the staff", page.Text("lbl_headig"));
+        page.Click("btnprintmaster1");
+        Assert.Contains("<h3>Staff Wise Report</h3>", page.Html);
+        page.Post("", "", button, "Print Particular Staff");
+        Assert.False(page.Shows("Printcontrol1_grid"));
+        page.Post("", "", "ctl00$MainContent$FpSpread1$cb$0$0", "on", button, "Print Particular Staff");
+        Assert.Contains("<h3>Staff Wise Report</h3>", page.Html);
+        Assert.Equal("Staff Wise Report", page.Text("lbl_headig"));
+    }
 }

@@ -115,6 +115,26 @@ public class LoginReportTests
     }
 
     [Fact]
+    public void DrillDownStepClearsAnOldMessageOrHidesItsGrid()
+    {
+        var page = Run("1");
+        page.ClickCell("FpSpread1", 0, 3);
+        page.ClickCell("FpSpread2", 0, 1);
+        page.ClickCell("FpSpread3", 0, 2);
+        Assert.True(page.Shows("FpSpread4"));
+        page.Check("Cb_StfSubject", false);
+        page.ClickCell("FpSpread3", 1, 2);
+        Assert.Equal("No Records Found", page.Text("lbl_headig"));
+        Assert.False(page.Shows("FpSpread4") || page.Shows("stud_div"));
+        page.ClickCell("FpSpread2", 1, 1);
+        Assert.Equal("Staff Wise Report", page.Text("lbl_headig"));
+        page.ClickCell("FpSpread3", 0, 2);
+        page.ClickCell("FpSpread1", 1, 3);
+        Assert.Equal("Staff Wise Report", page.Text("lbl_headig"));
+        Assert.True(page.Shows("FpSpread2"));
+    }
+
+    [Fact]
     public void SearchByTotalRangeInOrderAndByStaffName()
     {
         var page = Run("1");

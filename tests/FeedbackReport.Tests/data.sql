@@ -15,7 +15,7 @@ INSERT INTO subject VALUES
   (1000, 'ME301', 'Thermodynamics', 'Theory', 100, 2024, 3), (1001, 'ME302', 'Fluid Lab', 'Practical', 100, 2024, 3),
   (1002, 'CE301', 'Surveying', 'Theory', 101, 2024, 3), (2000, 'PH301', 'Optics', 'Theory', 200, 2024, 3);
 INSERT INTO staff_selector VALUES ('S01', 1000, 'A'), ('S02', 1001, 'A'), ('S03', 1002, 'A'), ('S10', 2000, 'A');
-INSERT INTO mark_master VALUES (1, 'Excellent', 5, 1), (2, 'Good', 4, 1), (3, 'Average', 3, 1), (4, 'Poor', 1, 1), (5, 'Excellent', 5, 2);
+INSERT INTO mark_master VALUES (1, 'Excellent', 5, 1), (2, 'Good', 4, 1), (3, 'Average', 3, 1), (4, 'Poor', 1, 1), (5, 'Top', 10, 2);
 INSERT INTO question_master VALUES
   (1, 'Subject knowledge', 1, 1), (2, 'Communication', 1, 1), (10, 'Library facilities', 0, 1), (11, 'Canteen', 0, 1);
 INSERT INTO feedback_master VALUES
