@@ -108,7 +108,7 @@ public partial class Feedback_report
     List<string> GeneralMarkTexts(List<string> feedbackPks)
     {
         var args = new List<object>();
-        return SelectValues("SELECT mark_text FROM mark_master WHERE college_code IN (SELECT college_code FROM feedback_master WHERE feedback_pk IN "
-            + In(args, feedbackPks) + ") GROUP BY mark_text ORDER BY MAX(point) DESC, MIN(mark_pk)", args);
+        return SelectValues("SELECT mark_text FROM mark_master WHERE college_code IN " + CollegesOf(args, feedbackPks)
+            + " GROUP BY mark_text ORDER BY MAX(point) DESC, MIN(mark_pk)", args);
     }
 }

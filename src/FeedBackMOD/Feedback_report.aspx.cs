@@ -58,6 +58,13 @@ public partial class Feedback_report : System.Web.UI.Page
         return marks.Count == 0 ? "(NULL)" : "(" + string.Join(",", marks) + ")";
     }
 
+    /// <summary>The sub-query of the colleges of the feedback rows, for an IN clause: the college
+    /// whose marks the feedback is answered in.</summary>
+    static string CollegesOf(List<object> args, List<string> feedbackPks)
+    {
+        return "(SELECT college_code FROM feedback_master WHERE feedback_pk IN " + In(args, feedbackPks) + ")";
+    }
+
     static List<string> Ticked(CheckBoxList cbl)
     {
         return cbl.Items.Cast<ListItem>().Where(i => i.Selected).Select(i => i.Value).ToList();
@@ -192,8 +199,7 @@ public partial class Feedback_report : System.Web.UI.Page
     double MaxPoint()
     {
         var args = new List<object>();
-        object max = Select("SELECT MAX(point) FROM mark_master WHERE college_code IN (SELECT college_code FROM feedback_master WHERE feedback_pk IN "
-            + In(args, ChosenFeedbackPks()) + ")", args).Rows[0][0];
+        object max = Select("SELECT MAX(point) FROM mark_master WHERE college_code IN " + CollegesOf(args, ChosenFeedbackPks()), args).Rows[0][0];
         return max == DBNull.Value ? 0 : Convert.ToDouble(max);
     }
 
