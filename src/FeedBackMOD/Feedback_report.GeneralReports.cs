@@ -32,14 +32,14 @@ public partial class Feedback_report
         QuestionMarkReport("General Feedback - Questionwise Report", ChosenFeedbackPks(), questions, SelectedAnswers().Rows.Cast<DataRow>().ToList());
     }
 
+    /// <summary>Format1 or Format2: the choice comes with the next postback and is read by Go, which
+    /// hides the old result itself; a report still shown stays for Print and Excel.</summary>
     protected void rb_gndfarmate1_CheckedChanged(object sender, EventArgs e)
     {
-        HideResults();
     }
 
     protected void rb_gndfarmate2_CheckedChanged(object sender, EventArgs e)
     {
-        HideResults();
     }
 
     /// <summary>Go of the staff div: the question rows of the general feedback answered by staff of

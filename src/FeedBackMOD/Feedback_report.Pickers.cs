@@ -549,8 +549,8 @@ public partial class Feedback_report
         ApplyLoginMode();
     }
 
-    /// <summary>Shows the list, format buttons and Go of the Login or Anonymous mode and hides the
-    /// other's, then reloads the feedback names of the mode.</summary>
+    /// <summary>Shows the list, format buttons and Go of the Login or Anonymous mode (the anonymous
+    /// ones in Academic mode only) and hides the other's, then reloads the feedback names of the mode.</summary>
     void ApplyLoginMode()
     {
         bool login = rb_login.Checked;
@@ -558,8 +558,8 @@ public partial class Feedback_report
         ind_login.Visible = login;
         btn_go.Visible = login;
         ddl_Anonyomous.Visible = !login;
-        acd_anonyms.Visible = !login;
-        btn_goanonymous.Visible = !login;
+        acd_anonyms.Visible = IsAcademic && !login;
+        btn_goanonymous.Visible = IsAcademic && !login;
         ApplyReportChoice();
         LoadFeedbackNames();
     }

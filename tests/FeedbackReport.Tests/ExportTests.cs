@@ -36,6 +36,15 @@ public class ExportTests
         Assert.Contains("<Data ss:Type=\"String\">Total Points</Data>", file);
         Assert.Contains("<Data ss:Type=\"String\">Library facilities</Data>", file);
         Assert.Contains("<Data ss:Type=\"Number\">4.33</Data>", file);
+
+        // Report 7: a roll number of digits stays text, leading zero and all.
+        page = new Browser(site);
+        page.Select("ddl_Loginbasec", "7");
+        page.Select("ddl_staffname", "S01");
+        page.Click("btn_go");
+        page.Type("txtexcelname1", "Students");
+        page.Click("btnExcel1");
+        Assert.Contains("<Data ss:Type=\"String\">0101</Data>", await page.Response.Content.ReadAsStringAsync());
     }
 
     [Fact]
@@ -51,6 +60,7 @@ public class ExportTests
     public void PrintShowsHeadingAndGridTable()
     {
         var page = GeneralReport();
+        page.Choose("gndformat", "rb_gen_farmate2", false); // read by the next Go, not by Print
         page.Click("btnprintmaster1");
         Assert.Contains("<h3>General Feedback - Questionwise Report</h3>", page.Html);
         Assert.Contains("window.print()", page.Html);

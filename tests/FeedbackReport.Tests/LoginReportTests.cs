@@ -87,7 +87,7 @@ public class LoginReportTests
         Assert.True(page.Shows("stud_div"));
         var grid = page.Grid("FpSpread4");
         Assert.Equal(new[] { "S.No", "Roll No", "Student Name", "Subject", "Subject knowledge", "Communication", "Total" }, grid[0]);
-        Assert.Equal(new[] { "1", "R001", "Anu", "Thermodynamics", "5.00", "4.00", "9.00" }, grid[1]);
+        Assert.Equal(new[] { "1", "0101", "Anu", "Thermodynamics", "5.00", "4.00", "9.00" }, grid[1]);
         Assert.Equal(new[] { "2", "R002", "Bala", "Thermodynamics", "4.00", "4.00", "8.00" }, grid[2]);
         Assert.Equal(3, grid.Count);
     }
@@ -104,7 +104,7 @@ public class LoginReportTests
         page.ClickCell("FpSpread2", 0, 1);
         var students = page.Grid("FpSpread3");
         Assert.Equal(new[] { "S.No", "Roll No", "Student Name", "Answer", "Points" }, students[0]);
-        Assert.Equal(new[] { "1", "R001", "Anu", "Excellent", "5.00" }, students[1]);
+        Assert.Equal(new[] { "1", "0101", "Anu", "Excellent", "5.00" }, students[1]);
         Assert.Equal(new[] { "2", "R002", "Bala", "Good", "4.00" }, students[2]);
 
         page.ClickCell("FpSpread3", 1, 2);

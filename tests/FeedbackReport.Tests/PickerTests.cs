@@ -83,6 +83,7 @@ public class PickerTests
         page.Choose("same", "rb_Gend");
         Assert.True(page.Shows("gend") && page.Shows("staff"));
         Assert.False(page.Shows("acd_comman_login") || page.Shows("Acd") || page.Shows("txt_staffname"));
+        Assert.False(page.Shows("acd_anonyms") || page.Shows("btn_goanonymous"));
         Assert.Equal(new[] { "General 2024" }, page.Options("ddl_feedbackname"));
         Assert.Equal(new[] { "Library facilities", "Canteen" }, page.Items("cbl_question"));
 

@@ -3,7 +3,7 @@ INSERT INTO college VALUES (1, 'Alpha College'), (2, 'Beta College');
 INSERT INTO department VALUES (10, 'Mechanical', 1), (11, 'Civil', 1), (20, 'Physics', 2);
 INSERT INTO degree VALUES (100, 'B.E.', 10, 1), (101, 'B.E.', 11, 1), (102, 'M.E.', 10, 1), (200, 'B.Sc.', 20, 2);
 INSERT INTO registration VALUES
-  (1, 'R001', 'Anu', 1, 2024, 100, 3, 'A'), (2, 'R002', 'Bala', 1, 2024, 100, 3, 'A'),
+  (1, '0101', 'Anu', 1, 2024, 100, 3, 'A'), (2, 'R002', 'Bala', 1, 2024, 100, 3, 'A'),
   (3, 'R003', 'Chitra', 1, 2024, 100, 3, 'A'), (4, 'R004', 'Deepa', 1, 2024, 100, 3, 'B'),
   (5, 'R005', 'Ezhil', 1, 2024, 101, 3, 'A'), (6, 'R006', 'Farid', 1, 2023, 100, 5, 'A'),
   (7, 'R101', 'Gopi', 2, 2024, 200, 3, 'A');
