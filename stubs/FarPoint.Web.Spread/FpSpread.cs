@@ -264,8 +264,7 @@ namespace FarPoint.Web.Spread
                 // Only plain decimals are numbers: codes such as "0101" or "1E5" stay text.
                 bool isNumber = cell != null && !cell.IsCheckBox
                     && System.Text.RegularExpressions.Regex.IsMatch(text, @"^-?(0|[1-9][0-9]{0,14})(\.[0-9]+)?$")
-                    && double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number)
-                    && !double.IsNaN(number) && !double.IsInfinity(number);
+                    && double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number);
                 w.Write("<Cell ss:Index=\"" + index + "\"" + merge + "><Data ss:Type=\"" + (isNumber ? "Number" : "String") + "\">"
                     + Xml(isNumber ? number.ToString("R", CultureInfo.InvariantCulture) : text) + "</Data></Cell>");
             }
