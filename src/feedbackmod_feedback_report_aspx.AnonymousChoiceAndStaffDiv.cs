@@ -21,7 +21,7 @@ namespace ASP
 {
 public partial class feedbackmod_feedback_report_aspx : global::Feedback_report, System.Web.IHttpHandler
 {
-    #region Html PostData
+    #region Builders
 
     [System.Diagnostics.DebuggerNonUserCode]
     private System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control112()
@@ -2366,6 +2366,6 @@ public partial class feedbackmod_feedback_report_aspx : global::Feedback_report,
 
         return @__ctrl;
     }
-    #endregion Html PostData
+    #endregion Builders
 }
 }
