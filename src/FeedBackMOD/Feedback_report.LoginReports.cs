@@ -114,11 +114,11 @@ public partial class Feedback_report
     /// <summary>Acts on a clicked report 1 row: fills FpSpread2 with that staff and subject's questions.</summary>
     protected void FpSpread1_Selectedindexchange(object sender, EventArgs e)
     {
-        object mark = ViewState["FpSpread1Row"];
-        if (mark == null)
+        object clicked = ViewState["FpSpread1Row"];
+        if (clicked == null)
             return;
         ViewState.Remove("FpSpread1Row");
-        int row = (int)mark;
+        int row = (int)clicked;
         SheetView sheet = FpSpread1.Sheets[0];
         if (!ShowsStaffWise() || row < 0 || row >= sheet.RowCount || string.IsNullOrEmpty(sheet.Cells[row, 2].Tag))
             return;
@@ -158,11 +158,11 @@ public partial class Feedback_report
     /// <summary>Acts on a clicked question of FpSpread2: fills FpSpread3 with the students who answered it.</summary>
     protected void FpSpread2_Selectedindexchange(object sender, EventArgs e)
     {
-        object mark = ViewState["FpSpread2Row"];
-        if (mark == null)
+        object clicked = ViewState["FpSpread2Row"];
+        if (clicked == null)
             return;
         ViewState.Remove("FpSpread2Row");
-        int row = (int)mark;
+        int row = (int)clicked;
         SheetView sheet = FpSpread2.Sheets[0];
         if (row < 0 || row >= sheet.RowCount || string.IsNullOrEmpty(sheet.Cells[row, 1].Tag) || ViewState["DrillStaff"] == null)
             return;
@@ -192,11 +192,11 @@ public partial class Feedback_report
     /// <summary>Acts on a clicked student of FpSpread3: fills FpSpread4 with that student's report 7 rows.</summary>
     protected void FpSpread3_Selectedindexchange(object sender, EventArgs e)
     {
-        object mark = ViewState["FpSpread3Row"];
-        if (mark == null)
+        object clicked = ViewState["FpSpread3Row"];
+        if (clicked == null)
             return;
         ViewState.Remove("FpSpread3Row");
-        int row = (int)mark;
+        int row = (int)clicked;
         SheetView sheet = FpSpread3.Sheets[0];
         if (row < 0 || row >= sheet.RowCount || string.IsNullOrEmpty(sheet.Cells[row, 1].Tag) || ViewState["DrillStaff"] == null)
             return;

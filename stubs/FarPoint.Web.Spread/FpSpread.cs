@@ -103,7 +103,7 @@ namespace FarPoint.Web.Spread
             writer.Write(sb.ToString());
         }
 
-        /// <summary>colspan attribute for a spanning cell; advances c past the covered cells.</summary>
+        /// <summary>colspan attribute for a spanning cell; advances c to the last covered cell.</summary>
         private static string ColSpan(Cell cell, SheetView sheet, ref int c)
         {
             int span = cell == null ? 1 : Math.Min(cell.ColumnSpan, sheet.ColumnCount - c);

@@ -86,10 +86,10 @@ namespace FarPoint.Web.Spread
             }
         }
 
-        /// <summary>Looks a cell up without creating it (used by rendering and export).</summary>
+        /// <summary>Looks a cell up without creating it (used by rendering, postback and export).</summary>
         internal Cell Find(int row, int column) => _cells.TryGetValue(Key(row, column), out Cell cell) ? cell : null;
 
-        /// <summary>All created cells as (row, column, cell), in row then column order.</summary>
+        /// <summary>All created cells as (key, cell) pairs, in row then column order; RowOf/ColumnOf unpack the key.</summary>
         internal List<KeyValuePair<long, Cell>> Created()
         {
             var list = new List<KeyValuePair<long, Cell>>(_cells);

@@ -13,7 +13,7 @@ namespace InsproDataAccess
     {
         readonly string connectionString;
 
-        /// <summary>Opens the database file named by the "FeedbackDatabase" setting in web.config.</summary>
+        /// <summary>Uses the database file named by the "FeedbackDatabase" setting in web.config.</summary>
         public DataAccess()
         {
             string path = ConfigurationManager.AppSettings["FeedbackDatabase"];
