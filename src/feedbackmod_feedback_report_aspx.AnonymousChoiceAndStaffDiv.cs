@@ -155,9 +155,8 @@ public partial class feedbackmod_feedback_report_aspx : global::Feedback_report,
         #line hidden
 
         #line 375 "Feedback_report.aspx"
-        // Selecting a different format raises CheckedChanged on the newly checked button. If the
-        // button that lost its check also changed state, it can raise the event too, so handlers
-        // should not assume only one of them runs.
+        // Selecting a different format raises CheckedChanged only on the newly checked button;
+        // the button that loses its check does not raise it.
         @__ctrl.CheckedChanged += new System.EventHandler(this.rb_anonyms_farmate1_CheckedChanged);
 
         #line default

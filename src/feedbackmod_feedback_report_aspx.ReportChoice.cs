@@ -96,7 +96,7 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Builds the first report list. Its items are codes 1 to 7, and code "3" and code "4"
+        /// Builds the first report list. Its items are codes 1 to 7, and codes "3", "4" and "5"
         /// carry the same text as in the second list.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

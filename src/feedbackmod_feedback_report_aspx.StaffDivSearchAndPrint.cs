@@ -56,13 +56,9 @@ public partial class feedbackmod_feedback_report_aspx : Feedback_report, System.
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "Txt_stafftype";
         @__ctrl.Width = new System.Web.UI.WebControls.Unit(125D, System.Web.UI.WebControls.UnitType.Pixel);
-        // ASP.NET does not load posted values into a ReadOnly TextBox. Whatever the browser shows
-        // after the popup closes, the server keeps the Text last set on the server. "--Select--"
-        // remains until server code replaces it.
         @__ctrl.ReadOnly = true;
         @__ctrl.CssClass = "textbox  txtheight2";
-        // "--Select--" is the starting text. It stays as the server-side value until code replaces
-        // it, as the ReadOnly note above explains.
+        // "--Select--" is the starting text.
         @__ctrl.Text = "--Select--";
         return @__ctrl;
     }
@@ -75,8 +71,8 @@ public partial class feedbackmod_feedback_report_aspx : Feedback_report, System.
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "Cb_stafftype";
         @__ctrl.Text = "Select All";
-        // Cb_stafftype sits inside UpdatePanel6's template. So its AutoPostBack triggers an
-        // asynchronous postback, and only that panel is refreshed in the browser.
+        // Cb_stafftype sits inside UpdatePanel6's template, so its AutoPostBack triggers an
+        // asynchronous postback rather than a full page reload.
         @__ctrl.AutoPostBack = true;
         @__ctrl.CheckedChanged += new System.EventHandler(this.Cb_stafftype_CheckedChanged);
         return @__ctrl;
@@ -170,8 +166,6 @@ public partial class feedbackmod_feedback_report_aspx : Feedback_report, System.
     private System.Web.UI.WebControls.Button @__BuildControlbtn_go_gend() {
         System.Web.UI.WebControls.Button @__ctrl;
         @__ctrl = new System.Web.UI.WebControls.Button();
-        // Assigning the field before setting any properties lets other build methods reference
-        // btn_go_gend by field as soon as this method returns.
         this.btn_go_gend = @__ctrl;
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "btn_go_gend";
@@ -445,9 +439,8 @@ public partial class feedbackmod_feedback_report_aspx : Feedback_report, System.
         FarPoint.Web.Spread.SheetView @__ctrl;
         @__ctrl = new FarPoint.Web.Spread.SheetView();
         @__ctrl.SheetName = "Sheet1";
-        // The selection color is given as RGB components 12, 166, 202, each cast from byte to int,
-        // with alpha left at full opacity.
-        @__ctrl.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+        // The selection color is given as RGB components 12, 166, 202, with alpha left at full opacity.
+        @__ctrl.SelectionBackColor = System.Drawing.Color.FromArgb(12, 166, 202);
         return @__ctrl;
     }
     
@@ -488,10 +481,8 @@ public partial class feedbackmod_feedback_report_aspx : Feedback_report, System.
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "lbl_norec1";
         @__ctrl.Font.Bold = true;
-        System.Web.UI.WebControls.FontInfo @__fontinfo1 = @__ctrl.Font;
-        string[] @__fontinfo11 = new string[] {
+        @__ctrl.Font.Names = new string[] {
                 "Book Antiqua"};
-        @__fontinfo1.Names = @__fontinfo11;
         @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
         @__ctrl.ForeColor = System.Drawing.Color.Red;
         // This warning starts hidden and shows only after server code sets Visible. Its text is
@@ -509,10 +500,8 @@ public partial class feedbackmod_feedback_report_aspx : Feedback_report, System.
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "lblrptname1";
         @__ctrl.Font.Bold = true;
-        System.Web.UI.WebControls.FontInfo @__fontinfo1 = @__ctrl.Font;
-        string[] @__fontinfo11 = new string[] {
+        @__ctrl.Font.Names = new string[] {
                 "Book Antiqua"};
-        @__fontinfo1.Names = @__fontinfo11;
         @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
         @__ctrl.Text = "Report Name";
         return @__ctrl;
@@ -531,10 +520,8 @@ public partial class feedbackmod_feedback_report_aspx : Feedback_report, System.
         ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onkeypress", "display1()");
         ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: \'Book Antiqua\'");
         @__ctrl.Font.Bold = true;
-        System.Web.UI.WebControls.FontInfo @__fontinfo1 = @__ctrl.Font;
-        string[] @__fontinfo11 = new string[] {
+        @__ctrl.Font.Names = new string[] {
                 "Book Antiqua"};
-        @__fontinfo1.Names = @__fontinfo11;
         @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
         return @__ctrl;
     }
@@ -568,10 +555,8 @@ public partial class feedbackmod_feedback_report_aspx : Feedback_report, System.
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "btnExcel1";
         @__ctrl.Font.Bold = true;
-        System.Web.UI.WebControls.FontInfo @__fontinfo1 = @__ctrl.Font;
-        string[] @__fontinfo11 = new string[] {
+        @__ctrl.Font.Names = new string[] {
                 "Book Antiqua"};
-        @__fontinfo1.Names = @__fontinfo11;
         @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
         @__ctrl.Text = "Export To Excel";
         @__ctrl.Width = new System.Web.UI.WebControls.Unit(127D, System.Web.UI.WebControls.UnitType.Pixel);
@@ -589,10 +574,8 @@ public partial class feedbackmod_feedback_report_aspx : Feedback_report, System.
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "btnprintmaster1";
         @__ctrl.Text = "Print";
-        System.Web.UI.WebControls.FontInfo @__fontinfo1 = @__ctrl.Font;
-        string[] @__fontinfo11 = new string[] {
+        @__ctrl.Font.Names = new string[] {
                 "Book Antiqua"};
-        @__fontinfo1.Names = @__fontinfo11;
         @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
         @__ctrl.Font.Bold = true;
         @__ctrl.Width = new System.Web.UI.WebControls.Unit(60D, System.Web.UI.WebControls.UnitType.Pixel);
@@ -613,10 +596,8 @@ public partial class feedbackmod_feedback_report_aspx : Feedback_report, System.
         // Printing a single staff member's report starts hidden. Server code must set Visible
         // before this button renders.
         @__ctrl.Visible = false;
-        System.Web.UI.WebControls.FontInfo @__fontinfo1 = @__ctrl.Font;
-        string[] @__fontinfo11 = new string[] {
+        @__ctrl.Font.Names = new string[] {
                 "Book Antiqua"};
-        @__fontinfo1.Names = @__fontinfo11;
         @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
         @__ctrl.Font.Bold = true;
         @__ctrl.Width = new System.Web.UI.WebControls.Unit(175D, System.Web.UI.WebControls.UnitType.Pixel);

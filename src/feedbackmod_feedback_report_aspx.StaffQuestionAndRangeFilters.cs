@@ -449,8 +449,8 @@ namespace ASP {
             this.cbl_question = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "cbl_question";
-            // Each question tick posts back so Txt_stfSubject-style summary text in txt_question
-            // and the Select All box stay consistent.
+            // Each question tick posts back so the summary text in txt_question and the Select All
+            // box stay consistent.
             @__ctrl.AutoPostBack = true;
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.cbl_question_SelectedIndexChanged);
             return @__ctrl;
@@ -548,49 +548,49 @@ namespace ASP {
         /// row. Reordering these calls moves the controls on the page.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control22(System.Web.UI.HtmlControls.HtmlTableCellCollection __parser) {
+        private void __BuildControl__control22(System.Web.UI.HtmlControls.HtmlTableCellCollection @__ctrl) {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
             @__ctrl1 = this.__BuildControl__control23();
-            __parser.Add(@__ctrl1);
+            @__ctrl.Add(@__ctrl1);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl2;
             @__ctrl2 = this.__BuildControl__control24();
-            __parser.Add(@__ctrl2);
+            @__ctrl.Add(@__ctrl2);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl3;
             @__ctrl3 = this.__BuildControl__control26();
-            __parser.Add(@__ctrl3);
+            @__ctrl.Add(@__ctrl3);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl4;
             @__ctrl4 = this.__BuildControl__control27();
-            __parser.Add(@__ctrl4);
+            @__ctrl.Add(@__ctrl4);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl5;
             @__ctrl5 = this.__BuildControl__control29();
-            __parser.Add(@__ctrl5);
+            @__ctrl.Add(@__ctrl5);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl6;
             @__ctrl6 = this.__BuildControl__control30();
-            __parser.Add(@__ctrl6);
+            @__ctrl.Add(@__ctrl6);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl7;
             @__ctrl7 = this.__BuildControl__control32();
-            __parser.Add(@__ctrl7);
+            @__ctrl.Add(@__ctrl7);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl8;
             // The staff picker cell goes after the seven earlier cells. The hidden staff drop-down
             // cell follows it, then the subject label and the subject picker.
             @__ctrl8 = this.__BuildControl__control33();
-            __parser.Add(@__ctrl8);
+            @__ctrl.Add(@__ctrl8);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl9;
             @__ctrl9 = this.__BuildControl__control35();
-            __parser.Add(@__ctrl9);
+            @__ctrl.Add(@__ctrl9);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl10;
             @__ctrl10 = this.__BuildControl__control37();
-            __parser.Add(@__ctrl10);
+            @__ctrl.Add(@__ctrl10);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl11;
             @__ctrl11 = this.__BuildControl__control38();
-            __parser.Add(@__ctrl11);
+            @__ctrl.Add(@__ctrl11);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl12;
             // The question label and the question picker are the last two cells in this row.
             @__ctrl12 = this.__BuildControl__control40();
-            __parser.Add(@__ctrl12);
+            @__ctrl.Add(@__ctrl12);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl13;
             @__ctrl13 = this.__BuildControl__control41();
-            __parser.Add(@__ctrl13);
+            @__ctrl.Add(@__ctrl13);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -654,13 +654,13 @@ namespace ASP {
         /// Items are added in list order, so "Select" is index 0 and is shown first by default.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control47(System.Web.UI.WebControls.ListItemCollection __parser) {
+        private void __BuildControl__control47(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
             System.Web.UI.WebControls.ListItem @__ctrl1;
             @__ctrl1 = this.__BuildControl__control48();
-            __parser.Add(@__ctrl1);
+            @__ctrl.Add(@__ctrl1);
             System.Web.UI.WebControls.ListItem @__ctrl2;
             @__ctrl2 = this.__BuildControl__control49();
-            __parser.Add(@__ctrl2);
+            @__ctrl.Add(@__ctrl2);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
