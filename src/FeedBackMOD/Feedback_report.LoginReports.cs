@@ -243,11 +243,12 @@ public partial class Feedback_report
             else
                 cells.AddRange(new[] { first["subject_code"], first["subject_name"] });
             List<double> averages = QuestionAverages(group, questions);
+            double total = averages.Sum();
             cells.AddRange(averages.Cast<object>());
             if (cb_total.Checked)
-                cells.Add(averages.Sum());
+                cells.Add(total);
             if (cb_avg.Checked)
-                cells.Add(averages.Sum() / questions.Count);
+                cells.Add(total / questions.Count);
             AddRow(sheet, cells.ToArray());
         }
         Message("Detailed Subject Wise Cumulative Report");
@@ -335,8 +336,9 @@ public partial class Feedback_report
                     cells.Add("");
                     continue;
                 }
-                cells.Add(Average(points));
-                total += Average(points);
+                double average = Average(points);
+                cells.Add(average);
+                total += average;
             }
             cells.Add(total);
             AddRow(sheet, cells.ToArray());
